@@ -1,0 +1,13 @@
+using UnityEngine;
+
+/// <summary>
+/// Start is empty, so this component adds no behaviour.
+/// </summary>
+public class Bridanimator : MonoBehaviour
+{
+	
+	// Use this for initialization
+	void Start () {
+		
+	}
+}

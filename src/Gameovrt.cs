@@ -1,0 +1,28 @@
+using System;
+using UnityEngine;
+[Serializable]
+public class Gameovrt : MonoBehaviour
+{
+	public Gameovrt()
+	{
+	}
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+		// When Bird.high is 1 the object slides to x 21.3, bringing it on screen.
+		if (Bird.high == 1) {
+			float x1;
+			Vector3 v1;
+			v1 = ((Component)this).transform.position;
+			v1.x = x1 = 21.3f;
+			((Component)this).transform.position = v1;
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+using UnityEngine;
+[Serializable]
+public class Howtoplay : MonoBehaviour
+{
+	[NonSerialized]
+	public static int i;
+	[NonSerialized]
+	public static float speed;
+	public Howtoplay()
+	{
+	}
+	public virtual void Start()
+	{
+		speed = 1.5f;
+	}
+
+	public virtual void Update()
+	{
+		// Moves left in local space; the check below uses world y, so a rotated object is assumed.
+		transform.Translate(Vector3.left * speed * Time.deltaTime);
+		// The cast truncates toward zero, so y -9.9 becomes -9 and passes the check.
+		i = (int)((Component)this).transform.position.y;
+		if (!(i >= -9.3f)) {
+			float b1;
+			Vector3 v1;
+			v1 = ((Component)this).transform.position;
+			// Below -9.3 it wraps back to y 8.4, making the scroll loop.
+			v1.y = b1 = 8.4f;
+			((Component)this).transform.position = v1;
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+using UnityEngine;
+[Serializable]
+public class Medel2 : MonoBehaviour
+{
+	public Medel2()
+	{
+	}
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+		// At a score of 1000000 or more the medal moves to y 0.4.
+		if (score_update.score >= 1000000) {
+			float z1;
+			Vector3 v1;
+			v1 = ((Component)this).transform.position;
+			v1.y = z1 = 0.4f;
+			((Component)this).transform.position = v1;
+		}
+		// Escape goes back to the "GUI" scene.
+		if (Input.GetKeyDown(KeyCode.Escape)) Application.LoadLevel("GUI");
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using UnityEngine;
+[Serializable]
+public class Scene2 : MonoBehaviour
+{
+	public float move_cheese;
+	public Scene2()
+	{
+	}
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+		if (Button.button == 1) {
+			if (!(((Component)this).transform.position.y > -10)) {
+				float d2;
+				Vector3 v2;
+				v2 = ((Component)this).transform.position;
+				// Adds 30 once y is at or below -10, keeping the tiles seamless.
+				v2.y = d2 = ((Component)this).transform.position.y + 30f;
+				((Component)this).transform.position = v2;
+			}
+			((Component)this).transform.position = new Vector3(19.6f, Mathf.Lerp(((Component)this).transform.position.y, ((Component)this).transform.position.y - 20, Bird2.speed * Time.deltaTime), -10);
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

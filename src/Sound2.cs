@@ -1,0 +1,45 @@
+using UnityEngine;
+
+[System.Serializable]
+public class Sound2 : MonoBehaviour {
+
+	static public int sound;
+
+	// Use this for initialization
+	void Start () {
+		sound = 0;
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		// Same x = 26 rule as in Sound when Button.button is 1.
+		if (Button.button == 1) {
+						int xval = 26;
+						Vector3 temp = transform.position;
+						temp.x = xval;
+						transform.position = temp;
+				}
+		// Mirrors Sound: whichever button was pressed last leaves the other at x = 22.69.
+		if (Sound.sound == 1) {
+			
+			float xval = 22.69f ;
+			Vector3 temp = transform.position;
+			temp.x = xval;
+			transform.position = temp;
+		}
+	}
+
+	void OnMouseDown()
+	{
+		if (Input.GetMouseButtonDown(0) )
+		{
+			print ("ok");
+			sound = 1;
+			int xval = 26;
+			Vector3 temp = transform.position;
+			temp.x = xval;
+			transform.position = temp;
+				}
+	}
+
+}
