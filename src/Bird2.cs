@@ -19,6 +19,7 @@ public class Bird2 : MonoBehaviour
 		speed2=0.13f;
 		speed3=0.13f;
 		time2=0;
+		col=0;
 		
 		
 	}

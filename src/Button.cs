@@ -18,4 +18,10 @@ public class Button : MonoBehaviour
 	void Update ()
 	{
 	}
+	
+	// Clicking the play button starts play.
+	void OnMouseDown ()
+	{
+		button = 1;
+	}
 }

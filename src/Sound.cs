@@ -37,6 +37,8 @@ public class Sound : MonoBehaviour {
 		{
 			// Sound2 reads this flag and moves itself to x = 26 in response.
 			sound = 1;
+			Sound2.sound = 0;
+			global::sound.audioo = 0;
 			int xval = 26;
 			Vector3 temp = transform.position;
 			temp.x = xval;

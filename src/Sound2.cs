@@ -35,6 +35,8 @@ public class Sound2 : MonoBehaviour {
 		{
 			print ("ok");
 			sound = 1;
+			Sound.sound = 0;
+			global::sound.audioo = 1;
 			int xval = 26;
 			Vector3 temp = transform.position;
 			temp.x = xval;

@@ -9,12 +9,12 @@ public class timer : MonoBehaviour {
 	static public float time;
 	// Use this for initialization
 	void Start () {
-
+		time = 0;
 	}
 	
 	// Update is called once per frame
 	void Update () {
-		
+		time += Time.deltaTime;
 	}
 
 }
