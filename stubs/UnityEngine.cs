@@ -84,7 +84,7 @@ namespace UnityEngine
 
 	public enum KeyCode { None = 0, Escape = 27 }
 
-	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+	public enum TouchPhase { Began, Ended }
 
 	public struct Touch
 	{
@@ -101,7 +101,7 @@ namespace UnityEngine
 		public static Touch[] touches = new Touch[0];
 
 		public static bool GetKeyUp (string name) { return name == keyUp; }
-		public static bool GetKeyDown (KeyCode key) { return key != KeyCode.None && key == keyDown; }
+		public static bool GetKeyDown (KeyCode key) { return key == keyDown; }
 		public static bool GetMouseButtonDown (int button) { return button == 0 && mouseDown; }
 	}
 
@@ -195,7 +195,8 @@ namespace UnityEngine
 
 		static float Wrap (float angle)
 		{
-			return (angle % 360 + 360) % 360;
+			angle %= 360;
+			return angle < 0 ? angle + 360 : angle;
 		}
 
 		// Moves in the object's own space, turned by its z angle.
