@@ -140,13 +140,18 @@ public static class Host
 		Console.WriteLine (line);
 	}
 
+	static bool Number (string word, out float value)
+	{
+		return float.TryParse (word, NumberStyles.Float, CultureInfo.InvariantCulture, out value);
+	}
+
 	public static void Command (string line)
 	{
 		string[] words = line.Split (' ', StringSplitOptions.RemoveEmptyEntries);
 		string verb = words.Length > 0 ? words [0] : "";
 		GameObject named = words.Length == 2 ? GameObject.Find (words [1]) : null;
 		float x, y;
-		if (verb == "wait" && words.Length == 2 && float.TryParse (words [1], NumberStyles.Float, CultureInfo.InvariantCulture, out x)) {
+		if (verb == "wait" && words.Length == 2 && Number (words [1], out x)) {
 			for (int i = (int)Math.Round (x / Time.frame); i > 0; i--)
 				Frame (null);
 		} else if (verb == "tap" && words.Length == 1) {
@@ -158,8 +163,7 @@ public static class Host
 		} else if (verb == "key" && words.Length == 2 && words [1] == "escape") {
 			Input.keyDown = KeyCode.Escape;
 			Frame (null);
-		} else if (verb == "touch" && words.Length == 4 && float.TryParse (words [1], NumberStyles.Float, CultureInfo.InvariantCulture, out x)
-			&& float.TryParse (words [2], NumberStyles.Float, CultureInfo.InvariantCulture, out y) && (words [3] == "began" || words [3] == "ended")) {
+		} else if (verb == "touch" && words.Length == 4 && Number (words [1], out x) && Number (words [2], out y) && (words [3] == "began" || words [3] == "ended")) {
 			Input.touches = new Touch[] { new Touch { position = new Vector2 (x, y), phase = words [3] == "began" ? TouchPhase.Began : TouchPhase.Ended } };
 			Frame (null);
 		} else if ((verb == "click" || verb == "hit" || verb == "show") && named == null) {
@@ -169,9 +173,10 @@ public static class Host
 			Frame (named);
 		} else if (verb == "hit") {
 			GameObject bird = GameObject.Find ("Bird");
+			Collision collision = new Collision { collider = new Collider { gameObject = named } };
 			if (bird != null)
 				foreach (Component c in bird.components.ToArray ())
-					Send (c, "OnCollisionEnter", new Collision { collider = new Collider { gameObject = named } });
+					Send (c, "OnCollisionEnter", collision);
 			Frame (null);
 		} else if (verb == "show") {
 			Show (named);

@@ -144,8 +144,10 @@ namespace UnityEngine
 		{
 			Dictionary<string, int> prefs = new Dictionary<string, int> ();
 			if (File.Exists (file))
-				foreach (string line in File.ReadAllLines (file))
-					prefs [line.Split (' ') [0]] = int.Parse (line.Split (' ') [1]);
+				foreach (string line in File.ReadAllLines (file)) {
+					string[] pair = line.Split (' ');
+					prefs [pair [0]] = int.Parse (pair [1]);
+				}
 			return prefs;
 		}
 
