@@ -19,9 +19,8 @@ public class Howtoplay : MonoBehaviour
 	{
 		// Moves left in local space; the check below uses world y, so a rotated object is assumed.
 		transform.Translate(Vector3.left * speed * Time.deltaTime);
-		// The cast truncates toward zero, so y -9.9 becomes -9 and passes the check.
 		i = (int)((Component)this).transform.position.y;
-		if (!(i >= -9.3f)) {
+		if (!(((Component)this).transform.position.y >= -9.3f)) {
 			float b1;
 			Vector3 v1;
 			v1 = ((Component)this).transform.position;

@@ -44,11 +44,14 @@ public class share_snap : MonoBehaviour {
 		// Only the first touch counts, and it must land on this GUITexture.
 		if(Input.touches.Length > 0 && guiTexture.HitTest(Input.touches[0].position))
 		{
-			// The texture hides when the touch begins, and sharing runs when it ends.
+			// The texture hides while the touch is down; when it ends, it shows again and sharing runs.
 			if(Input.touches[0].phase == TouchPhase.Began)
 				guiTexture.enabled = false;
 			else if(Input.touches[0].phase == TouchPhase.Ended && !isProcessing)
+			{
+				guiTexture.enabled = true;
 				share();
+			}
 		}
 	}
 	

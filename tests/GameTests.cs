@@ -241,6 +241,7 @@ public class GameTests
 		Run ("touch 950 150 began");
 		Assert.False (Part<GUITexture> ("Snap").enabled);
 		Assert.StartsWith ("open https://www.facebook.com/dialog/feed?", Run ("touch 950 150 ended"));
+		Assert.True (Part<GUITexture> ("Snap").enabled);
 		Open (0);
 		Run ("wait 0.1");
 		Assert.Equal (-8, At ("share").position.y);
