@@ -16,9 +16,9 @@ public class Gameovrt : MonoBehaviour
 		if (Bird.high == 1) {
 			float x1;
 			Vector3 v1;
-			v1 = ((Component)this).transform.position;
+			v1 = transform.position;
 			v1.x = x1 = 21.3f;
-			((Component)this).transform.position = v1;
+			transform.position = v1;
 		}
 	}
 

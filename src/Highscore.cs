@@ -22,7 +22,7 @@ public class Highscore : MonoBehaviour
 	{
 		// Shows the stored "high" value rather than the static score; PlayerPrefs gives 0 when the
 		// key is absent.
-		if (Button.button == 1) ((TextMesh)((Component)this).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Empty, PlayerPrefs.GetInt("high"));
+		if (Button.button == 1) ((TextMesh)GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Empty, PlayerPrefs.GetInt("high"));
 	}
 
 	public virtual void Main()

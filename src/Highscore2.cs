@@ -13,7 +13,7 @@ public class Highscore2 : MonoBehaviour
 	public virtual void Update()
 	{
 		// Turns on the Highscore text only after play starts, and it is set again every frame.
-		if (Button.button == 1) ((Behaviour)(Highscore)((Component)this).gameObject.GetComponent(typeof(Highscore))).enabled = true;
+		if (Button.button == 1) ((Highscore)gameObject.GetComponent(typeof(Highscore))).enabled = true;
 	}
 
 	public virtual void Main()

@@ -19,14 +19,14 @@ public class Howtoplay : MonoBehaviour
 	{
 		// Moves left in local space; the check below uses world y, so a rotated object is assumed.
 		transform.Translate(Vector3.left * speed * Time.deltaTime);
-		i = (int)((Component)this).transform.position.y;
-		if (!(((Component)this).transform.position.y >= -9.3f)) {
+		i = (int)transform.position.y;
+		if (!(transform.position.y >= -9.3f)) {
 			float b1;
 			Vector3 v1;
-			v1 = ((Component)this).transform.position;
+			v1 = transform.position;
 			// Below -9.3 it wraps back to y 8.4, making the scroll loop.
 			v1.y = b1 = 8.4f;
-			((Component)this).transform.position = v1;
+			transform.position = v1;
 		}
 	}
 

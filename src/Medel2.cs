@@ -16,9 +16,9 @@ public class Medel2 : MonoBehaviour
 		if (score_update.score >= 1000000) {
 			float z1;
 			Vector3 v1;
-			v1 = ((Component)this).transform.position;
+			v1 = transform.position;
 			v1.y = z1 = 0.4f;
-			((Component)this).transform.position = v1;
+			transform.position = v1;
 		}
 		// Escape goes back to the "GUI" scene.
 		if (Input.GetKeyDown(KeyCode.Escape)) Application.LoadLevel("GUI");

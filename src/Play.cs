@@ -18,7 +18,7 @@ public class Play : MonoBehaviour
 		if (Input.GetKeyDown(KeyCode.Escape)) Application.Quit();
 		// Exact float equality holds only once the tween has fully ended. After that the check
 		// passes every frame, so a new punch is started each frame.
-		if (((Component)this).transform.position.x == 18.1f) iTween.PunchScale(gameObject, iTween.Hash(new object[] { "x", -0.2f, "y", -0.2f, "time", 1, "LoopType", "loop", "easeType", "easeInOutBack" }));
+		if (transform.position.x == 18.1f) iTween.PunchScale(gameObject, iTween.Hash(new object[] { "x", -0.2f, "y", -0.2f, "time", 1, "LoopType", "loop", "easeType", "easeInOutBack" }));
 	}
 
 	public virtual void OnMouseDown()

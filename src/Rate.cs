@@ -16,7 +16,7 @@ public class Rate : MonoBehaviour
 	{
 		// Pulses once the button rests at 18.1; exact equality depends on the tween ending on that
 		// value.
-		if (((Component)this).transform.position.x == 18.1f) iTween.PunchScale(gameObject, iTween.Hash(new object[] { "x", -0.2f, "y", -0.2f, "time", 1, "LoopType", "loop", "easeType", "easeInOutBack" }));
+		if (transform.position.x == 18.1f) iTween.PunchScale(gameObject, iTween.Hash(new object[] { "x", -0.2f, "y", -0.2f, "time", 1, "LoopType", "loop", "easeType", "easeInOutBack" }));
 	}
 
 	public virtual void OnMouseDown()

@@ -25,19 +25,19 @@ public class Scene : MonoBehaviour
 	public virtual void Update()
 	{
 		// Records y before the move; the wrap test below uses this value from before the move.
-		i = ((Component)this).transform.position.y;
+		i = transform.position.y;
 		// The object is rotated, so moving right in local space scrolls it down in world space.
-		if (Button.button == 1) ((Component)this).transform.Translate(Vector3.right * speed * Time.deltaTime);
+		if (Button.button == 1) transform.Translate(Vector3.right * speed * Time.deltaTime);
 		// A collision sets the shared speed to 0, which stops every user of Scene.speed until
 		// Start runs again.
 		if (Bird.col == 1) speed = 0;
 		if (!(i >= -10)) {
 			float c1;
 			Vector3 v1;
-			v1 = ((Component)this).transform.position;
+			v1 = transform.position;
 			// Jumps up by one tile height, 28.139977, once y drops under -10.
-			v1.y = c1 = ((Component)this).transform.position.y + 28.139977f;
-			((Component)this).transform.position = v1;
+			v1.y = c1 = transform.position.y + 28.139977f;
+			transform.position = v1;
 		}
 	}
 

@@ -14,15 +14,15 @@ public class Scene2 : MonoBehaviour
 	public virtual void Update()
 	{
 		if (Button.button == 1) {
-			if (!(((Component)this).transform.position.y > -10)) {
+			if (!(transform.position.y > -10)) {
 				float d2;
 				Vector3 v2;
-				v2 = ((Component)this).transform.position;
+				v2 = transform.position;
 				// Adds 30 once y is at or below -10, keeping the tiles seamless.
-				v2.y = d2 = ((Component)this).transform.position.y + 30f;
-				((Component)this).transform.position = v2;
+				v2.y = d2 = transform.position.y + 30f;
+				transform.position = v2;
 			}
-			((Component)this).transform.position = new Vector3(19.6f, Mathf.Lerp(((Component)this).transform.position.y, ((Component)this).transform.position.y - 20, Bird2.speed * Time.deltaTime), -10);
+			transform.position = new Vector3(19.6f, Mathf.Lerp(transform.position.y, transform.position.y - 20, Bird2.speed * Time.deltaTime), -10);
 		}
 	}
 

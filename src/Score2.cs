@@ -14,7 +14,7 @@ public class Score2 : MonoBehaviour
 	public virtual void Update()
 	{
 		// Enables Score after play starts; Score draws nothing in OnGUI.
-		if (Button.button == 1) ((Behaviour)(Score)((Component)this).gameObject.GetComponent(typeof(Score))).enabled = true;
+		if (Button.button == 1) ((Score)gameObject.GetComponent(typeof(Score))).enabled = true;
 	}
 
 	public virtual void OnGUI()

@@ -13,9 +13,9 @@ public class ShareButton : MonoBehaviour
 
 	public virtual void Update()
 	{
-		((Component)this).transform.position = new Vector3(0.96f, 0.18f, 0);
-		((Component)this).transform.localScale = new Vector3(0, 0, 1);
-		((Component)this).guiTexture.pixelInset = new Rect(-Screen.width / 10, -Screen.height / 88, Screen.width / 9, Screen.height / 5.5f);
+		transform.position = new Vector3(0.96f, 0.18f, 0);
+		transform.localScale = new Vector3(0, 0, 1);
+		guiTexture.pixelInset = new Rect(-Screen.width / 10, -Screen.height / 88, Screen.width / 9, Screen.height / 5.5f);
 	}
 
 	public virtual void Main()

@@ -16,18 +16,18 @@ public class ShareControl : MonoBehaviour
 		Vector3 v3;
 		// Once play starts, x 8 puts this off screen in viewport units.
 		if (Button.button == 1) {
-			v3 = ((Component)this).transform.position;
+			v3 = transform.position;
 			v3.x = x3 = 8;
-			((Component)this).transform.position = v3;
+			transform.position = v3;
 		}
 		float x4;
 		Vector3 v4;
 		// Shows the share button at x 0.98 only after a crash and once timer.time reaches 1.
 		if (Bird.col == 1 && !(timer.time < 1)) {
-			((Behaviour)(GUITexture)((Component)this).gameObject.GetComponent(typeof(GUITexture))).enabled = true;
-			v4 = ((Component)this).transform.position;
+			((GUITexture)gameObject.GetComponent(typeof(GUITexture))).enabled = true;
+			v4 = transform.position;
 			v4.x = x4 = 0.98f;
-			((Component)this).transform.position = v4;
+			transform.position = v4;
 		}
 	}
 
