@@ -80,9 +80,8 @@ public class BarNew : MonoBehaviour
 					transform.position = new Vector3 (i, transform.position.y, 1.315987f);
 				}	
 				// Wraps the bar back up by 12.64, e.g. y -2.1 becomes 10.54.
-				float loc = transform.position.y + 12.64f;
 				Vector3 pos = transform.position;
-				pos.y = loc;
+				pos.y = transform.position.y + 12.64f;
 				
 				transform.position = pos;
 			}

@@ -68,24 +68,21 @@ public class Bird : MonoBehaviour
 				// x holds last frame's position, so a larger x means rising and the tilt snaps to
 				// 267.
 				if (transform.position.x > x) {
-					float ctl = 267;
 					Vector3 pos1 = transform.eulerAngles;
-					pos1.z = ctl;
+					pos1.z = 267;
 				
 					transform.eulerAngles = pos1;
 				} else {
 			// While falling, the tilt grows by 2 per frame up to 320, held still before 0.4 s.
 			if (transform.eulerAngles.z <= 320) {
 				if (Bird2.time < 0.4f) {
-					float ht1 = transform.eulerAngles.z + 0 * Time.timeScale;
 					Vector3 pos = transform.eulerAngles;
-					pos.z = ht1;
+					pos.z = transform.eulerAngles.z + 0 * Time.timeScale;
 				
 					transform.eulerAngles = pos;
 				} else {
-					float ht = transform.eulerAngles.z + 2 * Time.timeScale;
 					Vector3 pos = transform.eulerAngles;
-					pos.z = ht;
+					pos.z = transform.eulerAngles.z + 2 * Time.timeScale;
 				
 					transform.eulerAngles = pos;
 				}
@@ -96,9 +93,8 @@ public class Bird : MonoBehaviour
 				
 				// Caps x at 23.3 so the bird cannot leave through the top.
 				if (transform.position.x >= 23.3f) {
-					float stloc = 23.3f;
 					Vector3 pos = transform.position;
-					pos.x = stloc;
+					pos.x = 23.3f;
 				
 					transform.position = pos;
 				}

@@ -39,9 +39,8 @@ public class Bird2 : MonoBehaviour
 			col = 2;
 			Physics.gravity = new Vector3 (-60.80f, 0, 0);
 			rigidbody.AddForce (0, 0, 0);
-			float ctgz = 0;
 			Vector3 pos = rigidbody.angularVelocity;
-			pos.y = ctgz;
+			pos.y = 0;
 				
 			rigidbody.angularVelocity = pos;
 			
@@ -66,18 +65,16 @@ public class Bird2 : MonoBehaviour
 		if (Bird.col == 1) {
 			
 			((Bird)gameObject.GetComponent(typeof(Bird))).enabled = false;
-			float loc = -6.542955f;
 			Vector3 pos = transform.position;
-			pos.z = loc;
+			pos.z = -6.542955f;
 				
 			transform.position = pos;
 			time2 +=Time.deltaTime;
 			// Spins the bird by 3 per frame until past 355.
 			if (transform.eulerAngles.z <= 355) {
 				
-				float gd = transform.eulerAngles.z + 3;
 				Vector3 pos1 = transform.eulerAngles;
-				pos1.z = gd;
+				pos1.z = transform.eulerAngles.z + 3;
 				
 				transform.eulerAngles = pos1;
 			}

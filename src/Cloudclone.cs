@@ -23,9 +23,8 @@ public class Cloudclone : MonoBehaviour
 			
 			// Wraps the cloud up by 30.72, e.g. -10.1 becomes 20.62.
 			if (transform.position.y <= -10) {
-				float loc = transform.position.y + 30.72f;
 				Vector3 pos = transform.position;
-				pos.y = loc;
+				pos.y = transform.position.y + 30.72f;
 				
 				transform.position = pos;
 				

@@ -14,10 +14,9 @@ public class Gameovrt : MonoBehaviour
 	{
 		// When Bird.high is 1 the object slides to x 21.3, bringing it on screen.
 		if (Bird.high == 1) {
-			float x1;
 			Vector3 v1;
 			v1 = transform.position;
-			v1.x = x1 = 21.3f;
+			v1.x = 21.3f;
 			transform.position = v1;
 		}
 	}

@@ -15,11 +15,10 @@ public class Scene2 : MonoBehaviour
 	{
 		if (Button.button == 1) {
 			if (!(transform.position.y > -10)) {
-				float d2;
 				Vector3 v2;
 				v2 = transform.position;
 				// Adds 30 once y is at or below -10, keeping the tiles seamless.
-				v2.y = d2 = transform.position.y + 30f;
+				v2.y = transform.position.y + 30f;
 				transform.position = v2;
 			}
 			transform.position = new Vector3(19.6f, Mathf.Lerp(transform.position.y, transform.position.y - 20, Bird2.speed * Time.deltaTime), -10);

@@ -14,18 +14,16 @@ public class Sound : MonoBehaviour {
 	{
 		// Once Button.button reads 1, this pins the object at x = 26 every frame.
 		if (Button.button == 1) {
-			int xval = 26;
 			Vector3 temp = transform.position;
-			temp.x = xval;
+			temp.x = 26;
 			transform.position = temp;
 		}
 		// Pressing the Sound2 button pulls this one back to x = 22.69, so only one of the pair
 		// sits there.
 		if (Sound2.sound == 1) {
 
-			float xval = 22.69f ;
 			Vector3 temp = transform.position;
-			temp.x = xval;
+			temp.x = 22.69f;
 			transform.position = temp;
 		}
 	}
@@ -39,9 +37,8 @@ public class Sound : MonoBehaviour {
 			sound = 1;
 			Sound2.sound = 0;
 			global::sound.audioo = 0;
-			int xval = 26;
 			Vector3 temp = transform.position;
-			temp.x = xval;
+			temp.x = 26;
 			transform.position = temp;
 		}
 

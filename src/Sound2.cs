@@ -14,17 +14,15 @@ public class Sound2 : MonoBehaviour {
 	void Update () {
 		// Same x = 26 rule as in Sound when Button.button is 1.
 		if (Button.button == 1) {
-						int xval = 26;
 						Vector3 temp = transform.position;
-						temp.x = xval;
+						temp.x = 26;
 						transform.position = temp;
 				}
 		// Mirrors Sound: whichever button was pressed last leaves the other at x = 22.69.
 		if (Sound.sound == 1) {
 			
-			float xval = 22.69f ;
 			Vector3 temp = transform.position;
-			temp.x = xval;
+			temp.x = 22.69f;
 			transform.position = temp;
 		}
 	}
@@ -37,9 +35,8 @@ public class Sound2 : MonoBehaviour {
 			sound = 1;
 			Sound.sound = 0;
 			global::sound.audioo = 1;
-			int xval = 26;
 			Vector3 temp = transform.position;
-			temp.x = xval;
+			temp.x = 26;
 			transform.position = temp;
 				}
 	}

@@ -12,9 +12,8 @@ public class Tapcont : MonoBehaviour {
 	void Update () {
 		// Moves to x = 19.14 every frame while Bird.high is 1; nothing here moves it back.
 		if (Bird.high == 1) {
-		float xval = 19.14f ;
 			Vector3 temp = transform.position;
-			temp.x = xval;
+			temp.x = 19.14f;
 			transform.position = temp;
 	}
 

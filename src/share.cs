@@ -33,9 +33,8 @@ public class share : MonoBehaviour {
 		// The static y and the position both start at -8, so Update keeps the object there until
 		// another script changes y.
 		y=-8;
-		int val = -8;
 		Vector3 temp = transform.position;
-		temp.y=val;
+		temp.y=-8;
 		transform.position = temp;
 	}
 	
@@ -43,10 +42,9 @@ public class share : MonoBehaviour {
 	void Update () {
 				// Copies the static y into the position every frame, so any script can move this
 				// button by setting share.y.
-				float temp = y;
-				Vector3 temps = transform.position;
-				temps.y = temp;
-				transform.position = temps;
+				Vector3 temp = transform.position;
+				temp.y = y;
+				transform.position = temp;
 		}
 
 	//For Standalone and Webplayer

@@ -15,17 +15,15 @@ public class start : MonoBehaviour {
 	void Update () {
 		// While play runs, the button sits at y = 6.29.
 		if (Time.timeScale == 1) {
-			float xval = 6.29f ;
 				Vector3 temp = transform.position;
-				temp.y = xval;
+				temp.y = 6.29f;
 				transform.position = temp;		
 		}
 		// The button comes back into view once play is frozen after a collision and the timer
 		// reaches at least 1.
 		if (Time.timeScale == 0 && Bird.col == 1 && timer.time >= 1) {
-			float xval = -0.2300006f ;
 			Vector3 temp = transform.position;
-			temp.y = xval;
+			temp.y = -0.2300006f;
 			transform.position = temp;		
 		} 
 	}	
