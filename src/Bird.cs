@@ -68,23 +68,23 @@ public class Bird : MonoBehaviour
 				// x holds last frame's position, so a larger x means rising and the tilt snaps to
 				// 267.
 				if (transform.position.x > x) {
-					Vector3 pos1 = transform.eulerAngles;
-					pos1.z = 267;
+					Vector3 angles = transform.eulerAngles;
+					angles.z = 267;
 				
-					transform.eulerAngles = pos1;
+					transform.eulerAngles = angles;
 				} else {
 			// While falling, the tilt grows by 2 per frame up to 320, held still before 0.4 s.
 			if (transform.eulerAngles.z <= 320) {
 				if (Bird2.time < 0.4f) {
-					Vector3 pos = transform.eulerAngles;
-					pos.z = transform.eulerAngles.z + 0 * Time.timeScale;
+					Vector3 angles = transform.eulerAngles;
+					angles.z = transform.eulerAngles.z + 0 * Time.timeScale;
 				
-					transform.eulerAngles = pos;
+					transform.eulerAngles = angles;
 				} else {
-					Vector3 pos = transform.eulerAngles;
-					pos.z = transform.eulerAngles.z + 2 * Time.timeScale;
+					Vector3 angles = transform.eulerAngles;
+					angles.z = transform.eulerAngles.z + 2 * Time.timeScale;
 				
-					transform.eulerAngles = pos;
+					transform.eulerAngles = angles;
 				}
 			}
 		}

@@ -39,10 +39,10 @@ public class Bird2 : MonoBehaviour
 			col = 2;
 			Physics.gravity = new Vector3 (-60.80f, 0, 0);
 			rigidbody.AddForce (0, 0, 0);
-			Vector3 pos = rigidbody.angularVelocity;
-			pos.y = 0;
+			Vector3 spin = rigidbody.angularVelocity;
+			spin.y = 0;
 				
-			rigidbody.angularVelocity = pos;
+			rigidbody.angularVelocity = spin;
 			
 		}
 		if (Button.button == 1) {
@@ -73,10 +73,10 @@ public class Bird2 : MonoBehaviour
 			// Spins the bird by 3 per frame until past 355.
 			if (transform.eulerAngles.z <= 355) {
 				
-				Vector3 pos1 = transform.eulerAngles;
-				pos1.z = transform.eulerAngles.z + 3;
+				Vector3 angles = transform.eulerAngles;
+				angles.z = transform.eulerAngles.z + 3;
 				
-				transform.eulerAngles = pos1;
+				transform.eulerAngles = angles;
 			}
 			// Zeroing the shared speeds halts the bar and cloud Lerps.
 			time=0;

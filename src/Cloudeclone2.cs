@@ -15,11 +15,11 @@ public class Cloudeclone2 : MonoBehaviour
 		// Scrolls only once Button.button is 1; until then the cloud stays put.
 		if (Button.button == 1) {
 			if (!(transform.position.y > -12)) {
-				Vector3 v2;
-				v2 = transform.position;
+				Vector3 pos;
+				pos = transform.position;
 				// Past -12 the cloud jumps up 28.29 units, so it loops without a gap.
-				v2.y = transform.position.y + 28.29f;
-				transform.position = v2;
+				pos.y = transform.position.y + 28.29f;
+				transform.position = pos;
 			}
 			transform.position = new Vector3(17.3f, Mathf.Lerp(transform.position.y, transform.position.y - 20, Bird2.speed3 * Time.deltaTime), -9.242979f);
 		}

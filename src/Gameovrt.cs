@@ -14,10 +14,10 @@ public class Gameovrt : MonoBehaviour
 	{
 		// When Bird.high is 1 the object slides to x 21.3, bringing it on screen.
 		if (Bird.high == 1) {
-			Vector3 v1;
-			v1 = transform.position;
-			v1.x = 21.3f;
-			transform.position = v1;
+			Vector3 pos;
+			pos = transform.position;
+			pos.x = 21.3f;
+			transform.position = pos;
 		}
 	}
 

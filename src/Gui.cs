@@ -18,12 +18,12 @@ public class Gui : MonoBehaviour
 		t++;
 		// Fires once, about 100 frames after load, so the delay depends on frame rate.
 		if (t == 100) {
-			// The int overload of Range excludes 4, so l1 is 1, 2 or 3 and one of the three levels
+			// The int overload of Range excludes 4, so pick is 1, 2 or 3 and one of the three levels
 			// always loads.
-			float l1 = UnityEngine.Random.Range(1, 4);
-			if (l1 == 1) Application.LoadLevel(1);
-			if (l1 == 2) Application.LoadLevel(3);
-			if (l1 == 3) Application.LoadLevel(4);
+			float pick = UnityEngine.Random.Range(1, 4);
+			if (pick == 1) Application.LoadLevel(1);
+			if (pick == 2) Application.LoadLevel(3);
+			if (pick == 3) Application.LoadLevel(4);
 		}
 	}
 

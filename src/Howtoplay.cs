@@ -21,11 +21,11 @@ public class Howtoplay : MonoBehaviour
 		transform.Translate(Vector3.left * speed * Time.deltaTime);
 		i = (int)transform.position.y;
 		if (!(transform.position.y >= -9.3f)) {
-			Vector3 v1;
-			v1 = transform.position;
+			Vector3 pos;
+			pos = transform.position;
 			// Below -9.3 it wraps back to y 8.4, making the scroll loop.
-			v1.y = 8.4f;
-			transform.position = v1;
+			pos.y = 8.4f;
+			transform.position = pos;
 		}
 	}
 

@@ -14,10 +14,10 @@ public class Medel2 : MonoBehaviour
 	{
 		// At a score of 1000000 or more the medal moves to y 0.4.
 		if (score_update.score >= 1000000) {
-			Vector3 v1;
-			v1 = transform.position;
-			v1.y = 0.4f;
-			transform.position = v1;
+			Vector3 pos;
+			pos = transform.position;
+			pos.y = 0.4f;
+			transform.position = pos;
 		}
 		// Escape goes back to the "GUI" scene.
 		if (Input.GetKeyDown(KeyCode.Escape)) Application.LoadLevel("GUI");

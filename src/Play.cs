@@ -24,10 +24,10 @@ public class Play : MonoBehaviour
 	public virtual void OnMouseDown()
 	{
 		// Range(1, 4) with ints gives 1 to 3, so one of the three test scenes is chosen.
-		float i1 = UnityEngine.Random.Range(1, 4);
-		if (i1 == 1) Application.LoadLevel("test");
-		if (i1 == 2) Application.LoadLevel("test2");
-		if (i1 == 3) Application.LoadLevel("test3");
+		float pick = UnityEngine.Random.Range(1, 4);
+		if (pick == 1) Application.LoadLevel("test");
+		if (pick == 2) Application.LoadLevel("test2");
+		if (pick == 3) Application.LoadLevel("test3");
 	}
 
 	public virtual void Main()

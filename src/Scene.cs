@@ -32,11 +32,11 @@ public class Scene : MonoBehaviour
 		// Start runs again.
 		if (Bird.col == 1) speed = 0;
 		if (!(i >= -10)) {
-			Vector3 v1;
-			v1 = transform.position;
+			Vector3 pos;
+			pos = transform.position;
 			// Jumps up by one tile height, 28.139977, once y drops under -10.
-			v1.y = transform.position.y + 28.139977f;
-			transform.position = v1;
+			pos.y = transform.position.y + 28.139977f;
+			transform.position = pos;
 		}
 	}
 

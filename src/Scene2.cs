@@ -15,11 +15,11 @@ public class Scene2 : MonoBehaviour
 	{
 		if (Button.button == 1) {
 			if (!(transform.position.y > -10)) {
-				Vector3 v2;
-				v2 = transform.position;
+				Vector3 pos;
+				pos = transform.position;
 				// Adds 30 once y is at or below -10, keeping the tiles seamless.
-				v2.y = transform.position.y + 30f;
-				transform.position = v2;
+				pos.y = transform.position.y + 30f;
+				transform.position = pos;
 			}
 			transform.position = new Vector3(19.6f, Mathf.Lerp(transform.position.y, transform.position.y - 20, Bird2.speed * Time.deltaTime), -10);
 		}
