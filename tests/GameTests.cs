@@ -7,7 +7,7 @@ using Xunit;
 // The game keeps its state in statics, so the tests run one at a time.
 [assembly: CollectionBehavior (DisableTestParallelization = true)]
 
-// One test a job of ../shared/JOBS.md, through the host's scenes and commands.
+// One test a job of the game, through the host's scenes and commands.
 public class GameTests
 {
 	const string Level = "scene (1 test|3 test2|4 test3)";
